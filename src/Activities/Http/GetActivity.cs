@@ -1,0 +1,9 @@
+namespace AutoMate.Plugins.Network.Activities.Http
+{
+	/// <summary>
+	/// The HTTP Get step.
+	/// </summary>
+	public class GetActivity
+	{
+	}
+}

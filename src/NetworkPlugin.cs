@@ -1,0 +1,9 @@
+namespace AutoMate.Plugins.Network
+{
+	/// <summary>
+	/// The Network plug-in.
+	/// </summary>
+	public class NetworkPlugin
+	{
+	}
+}
