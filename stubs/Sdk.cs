@@ -78,8 +78,4 @@ namespace AutoMate.Plugins.UI.WPF.Controls
 	public class ComboBox : System.Windows.Controls.ComboBox
 	{
 	}
-
-	public class Button : System.Windows.Controls.Button
-	{
-	}
 }

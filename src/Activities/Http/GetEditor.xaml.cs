@@ -1,16 +1,11 @@
-using System.CodeDom.Compiler;
 using System.ComponentModel;
-using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
 using AutoMate.Plugins.Network.Activities.Http;
 using AutoMate.Plugins.Network.Binders.Http;
 using AutoMate.Plugins.UI;
 using AutoMate.Plugins.UI.WPF;
 using AutoMate.Plugins.UI.WPF.Controls;
-using Button = AutoMate.Plugins.UI.WPF.Controls.Button;
 
 namespace AutoMate.Plugins.Network.UI.Activities.Http
 {
